@@ -1,0 +1,6 @@
+namespace Obsalia.DataHelper
+{
+    public class DBClass : IDAL.IClass
+    {
+    }
+}

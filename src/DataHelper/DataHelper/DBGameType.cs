@@ -1,0 +1,6 @@
+namespace Obsalia.DataHelper
+{
+    public class DBGameType : IDAL.IGameType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obsalia.DataHelper
+{
+    public class DBGuestBook : IDAL.IGuestBook
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Obsalia.DataHelper
+{
+    public class DBUGroup : IDAL.IUGroup
+    {
+    }
+}

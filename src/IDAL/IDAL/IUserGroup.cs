@@ -1,0 +1,6 @@
+namespace Obsalia.IDAL
+{
+    public interface IUserGroup
+    {
+    }
+}
